@@ -1,6 +1,13 @@
+using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.Drawing;
+using System.IO;
+using System.IO.Ports;
+using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -8,27 +15,171 @@ using Xunit;
 
 namespace depurador.Tests
 {
-    public class Form1Tests
+    // O substituto da placa (stubs/placa.py) num link só deste teste, com as linhas que recebe.
+    sealed class Placa : IDisposable
     {
-        static T Campo<T>(Form1 janela, string nome)
+        static int contador;
+        readonly Process processo;
+        readonly List<string> linhas = new List<string>();
+        public readonly string Link = "/tmp/ttyTeste" + Process.GetCurrentProcess().Id + "_" + (++contador);
+
+        public Placa(params string[] valores)
+        {
+            string script = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/placa.py");
+            processo = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\" " + Link + " " + string.Join(" ", valores))
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            processo.OutputDataReceived += (s, e) => { if (e.Data != null) lock (linhas) linhas.Add(e.Data); };
+            processo.BeginOutputReadLine();
+            Form1Tests.Espera(() => File.Exists(Link));
+        }
+
+        public bool Recebeu(string linha)
+        {
+            lock (linhas) return linhas.Contains(linha);
+        }
+
+        public void Dispose()
+        {
+            processo.Kill();
+            processo.WaitForExit();
+            File.Delete(Link);
+        }
+    }
+
+    public class Form1Tests : IDisposable
+    {
+        readonly Form1 janela = new Form1();
+
+        public Form1Tests()
+        {
+            janela.Show();
+            Application.DoEvents();
+        }
+
+        public void Dispose()
+        {
+            if (Campo<SerialPort>("serialPort1").IsOpen)
+                Campo<ToolStripButton>("toolStripButton2").PerformClick();
+            janela.Dispose();
+        }
+
+        T Campo<T>(string nome)
         {
             return (T)typeof(Form1).GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(janela);
+        }
+
+        void Chama(string handler, EventArgs e)
+        {
+            typeof(Form1).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(janela, new object[] { janela, e });
+        }
+
+        internal static void Espera(Func<bool> condicao)
+        {
+            var relogio = Stopwatch.StartNew();
+            while (!condicao())
+            {
+                Assert.True(relogio.ElapsedMilliseconds < 10000, "esperou demais");
+                Application.DoEvents();
+                Thread.Sleep(5);
+            }
+        }
+
+        // Clica e fecha a MessageBox que o clique abre; devolve o texto dela.
+        string ClicaComMensagem(string botao)
+        {
+            string mensagem = null;
+            var fecha = new System.Windows.Forms.Timer { Interval = 200 };
+            fecha.Tick += (s, e) =>
+            {
+                foreach (Form aberta in Application.OpenForms)
+                    if (aberta != janela)
+                    {
+                        mensagem = aberta.Text;
+                        aberta.Close();
+                        fecha.Stop();
+                        return;
+                    }
+            };
+            fecha.Start();
+            Campo<ToolStripItem>(botao).PerformClick();
+            fecha.Dispose();
+            return mensagem;
+        }
+
+        void Conecta(Placa placa)
+        {
+            Campo<ToolStripComboBox>("cboPorts").Text = placa.Link;
+            Assert.Null(ClicaComMensagem("toolStripButton2"));
+            Assert.True(Campo<SerialPort>("serialPort1").IsOpen);
         }
 
         [Fact]
         public void AbreComTituloIconeEImagens()
         {
-            using (var janela = new Form1())
+            Assert.True(janela.Visible);
+            Assert.StartsWith("Calibração ", janela.Text);
+            var icone = (Icon)new ComponentResourceManager(typeof(Form1)).GetObject("$this.Icon");
+            Assert.Equal(icone.ToBitmap().GetPixel(8, 8), janela.Icon.ToBitmap().GetPixel(8, 8));
+            foreach (var nome in new[] { "toolStripButton1", "toolStripButton2", "toolStripButton3", "toolStripButton4", "toolStripButton5" })
+                Assert.NotNull(Campo<ToolStripButton>(nome).Image);
+        }
+
+        [Fact]
+        public void ConectaMostraOsValoresDaPlacaEDesconecta()
+        {
+            using (var placa = new Placa("1=3", "15B=512", "8A=10"))
             {
-                janela.Show();
-                Application.DoEvents();
-                Assert.True(janela.Visible);
-                Assert.StartsWith("Calibração ", janela.Text);
-                var icone = (Icon)new ComponentResourceManager(typeof(Form1)).GetObject("$this.Icon");
-                Assert.Equal(icone.ToBitmap().GetPixel(8, 8), janela.Icon.ToBitmap().GetPixel(8, 8));
-                foreach (var nome in new[] { "toolStripButton1", "toolStripButton2", "toolStripButton3", "toolStripButton4", "toolStripButton5" })
-                    Assert.NotNull(Campo<ToolStripButton>(janela, nome).Image);
+                Conecta(placa);
+                Assert.True(Campo<ToolStripButton>("toolStripButton2").Checked);
+                Espera(() => Campo<Label>("Lalt_1").Text == "3" && Campo<Label>("Lalt_15B").Text == "512"
+                    && Campo<Label>("Lalt_8A").Text == "10" && Campo<Label>("Lalt_51E").Text == "0");
+                Campo<ToolStripButton>("toolStripButton2").PerformClick();
+                Assert.False(Campo<SerialPort>("serialPort1").IsOpen);
+                Assert.False(Campo<System.Windows.Forms.Timer>("timer1").Enabled);
+                Assert.False(Campo<ToolStripButton>("toolStripButton2").Checked);
             }
+        }
+
+        [Fact]
+        public void PortaInexistenteERecusada()
+        {
+            Campo<ToolStripComboBox>("cboPorts").Text = "/tmp/ttyNaoExiste";
+            Assert.NotNull(ClicaComMensagem("toolStripButton2"));
+            Assert.False(Campo<SerialPort>("serialPort1").IsOpen);
+            Assert.False(Campo<System.Windows.Forms.Timer>("timer1").Enabled);
+            Assert.False(Campo<ToolStripButton>("toolStripButton2").Checked);
+        }
+
+        [Fact]
+        public void TScanAceitaNumeroPositivoEDevolveOResto()
+        {
+            var caixa = Campo<ToolStripTextBox>("toolStripTextBox1");
+            var timer1 = Campo<System.Windows.Forms.Timer>("timer1");
+            var letra = new KeyPressEventArgs('a');
+            Chama("toolStripTextBox1_KeyPress", letra);
+            Assert.True(letra.Handled);
+            caixa.Text = "25";
+            Chama("toolStripTextBox1_KeyPress", new KeyPressEventArgs('\r'));
+            Assert.Equal(25, timer1.Interval);
+            foreach (var errado in new[] { "abc", "0" })
+            {
+                caixa.Text = errado;
+                Chama("toolStripTextBox1_Enter", EventArgs.Empty);
+                Assert.Equal("25", caixa.Text);
+                Assert.Equal(25, timer1.Interval);
+            }
+        }
+
+        [Fact]
+        public void CliqueNaCaixaDePortasListaAsPortas()
+        {
+            var portas = Campo<ToolStripComboBox>("cboPorts");
+            portas.Items.Add("velha");
+            portas.PerformClick();
+            Assert.Equal(SerialPort.GetPortNames(), portas.Items.Cast<string>());
         }
     }
 }
