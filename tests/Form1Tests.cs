@@ -87,8 +87,8 @@ namespace depurador.Tests
             }
         }
 
-        // Clica e fecha a MessageBox que o clique abre; devolve o texto dela.
-        string ClicaComMensagem(string botao)
+        // Faz a ação e fecha a MessageBox que ela abre; devolve o título dela (null sem MessageBox).
+        string FechaMensagem(Action acao)
         {
             string mensagem = null;
             var fecha = new System.Windows.Forms.Timer { Interval = 200 };
@@ -104,7 +104,7 @@ namespace depurador.Tests
                     }
             };
             fecha.Start();
-            Campo<ToolStripItem>(botao).PerformClick();
+            acao();
             fecha.Dispose();
             return mensagem;
         }
@@ -112,7 +112,7 @@ namespace depurador.Tests
         void Conecta(Placa placa)
         {
             Campo<ToolStripComboBox>("cboPorts").Text = placa.Link;
-            Assert.Null(ClicaComMensagem("toolStripButton2"));
+            Assert.Null(FechaMensagem(Campo<ToolStripButton>("toolStripButton2").PerformClick));
             Assert.True(Campo<SerialPort>("serialPort1").IsOpen);
         }
 
@@ -147,7 +147,7 @@ namespace depurador.Tests
         public void PortaInexistenteERecusada()
         {
             Campo<ToolStripComboBox>("cboPorts").Text = "/tmp/ttyNaoExiste";
-            Assert.NotNull(ClicaComMensagem("toolStripButton2"));
+            Assert.NotNull(FechaMensagem(Campo<ToolStripButton>("toolStripButton2").PerformClick));
             Assert.False(Campo<SerialPort>("serialPort1").IsOpen);
             Assert.False(Campo<System.Windows.Forms.Timer>("timer1").Enabled);
             Assert.False(Campo<ToolStripButton>("toolStripButton2").Checked);
@@ -180,6 +180,84 @@ namespace depurador.Tests
             portas.Items.Add("velha");
             portas.PerformClick();
             Assert.Equal(SerialPort.GetPortNames(), portas.Items.Cast<string>());
+        }
+
+        [Fact]
+        public void AlterarEnviaOsCamposEOValorVoltaNoRotulo()
+        {
+            using (var placa = new Placa())
+            {
+                Conecta(placa);
+                Campo<TextBox>("Valt_1").Text = "7";
+                Campo<Button>("Balt_1").PerformClick();
+                Campo<Button>("Balt_11").PerformClick();
+                Espera(() => placa.Recebeu("1=7") && Campo<Label>("Lalt_1").Text == "7");
+                foreach (var id in new[] { "11A", "11B", "11C", "11D", "11E", "11F" })
+                    Espera(() => placa.Recebeu(id + "=" + Campo<TextBox>("Valt_" + id).Text));
+            }
+        }
+
+        [Fact]
+        public void CaixasPWMTRIACFormamAMascara()
+        {
+            using (var placa = new Placa())
+            {
+                Conecta(placa);
+                Campo<CheckBox>("CB1").Checked = true;
+                Campo<CheckBox>("CB3").Checked = true;
+                Campo<CheckBox>("CB8").Checked = true;
+                Campo<CheckBox>("CB8").Checked = false;
+                Assert.Equal("5", Campo<TextBox>("Valt_22").Text);
+                Campo<Button>("Balt_22").PerformClick();
+                Espera(() => placa.Recebeu("22=5"));
+            }
+        }
+
+        [Fact]
+        public void SysPoeORelogioNaDataEAlterarEnviaOAno()
+        {
+            using (var placa = new Placa())
+            {
+                Conecta(placa);
+                Campo<CheckBox>("checkBox1").Checked = true;
+                var hoje = DateTime.Now;
+                Espera(() => Campo<TextBox>("Valt_27D").Text == hoje.ToString("yy"));
+                Assert.Equal(((int)hoje.DayOfWeek).ToString(), Campo<TextBox>("Valt_27A").Text);
+                Assert.Equal(hoje.Day.ToString(), Campo<TextBox>("Valt_27B").Text);
+                Assert.Equal(hoje.Month.ToString(), Campo<TextBox>("Valt_27C").Text);
+                Campo<Button>("Balt_27D").PerformClick();
+                Espera(() => placa.Recebeu("27D=" + hoje.ToString("yy")));
+            }
+        }
+
+        [Fact]
+        public void ZeraECalibraACelulaDeCarga()
+        {
+            using (var placa = new Placa("49=123"))
+            {
+                Conecta(placa);
+                Espera(() => Campo<Label>("Lalt_49").Text == "123");
+                Campo<Button>("Balt_49").PerformClick();
+                Campo<Button>("Balt_50").PerformClick();
+                Espera(() => Campo<Label>("Lalt_49").Text == "0" && placa.Recebeu("50=1"));
+            }
+        }
+
+        [Fact]
+        public void AlterarComAPortaFechadaAvisaENaoEnvia()
+        {
+            Assert.NotNull(FechaMensagem(Campo<Button>("Balt_1").PerformClick));
+            Assert.False(Campo<SerialPort>("serialPort1").IsOpen);
+        }
+
+        [Fact]
+        public void TipoDeInterfaceDaPlacaVaiParaOCampo()
+        {
+            using (var placa = new Placa("13=2"))
+            {
+                Conecta(placa);
+                Espera(() => Campo<TextBox>("Valt_13").Text == "2");
+            }
         }
     }
 }
