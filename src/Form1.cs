@@ -18,6 +18,9 @@ namespace depurador
             "50E", "51", "51A", "51B", "51C", "51D", "51E"
         };
 
+        // O título da janela: "Calibração " e o controlador
+        private const string Titulo = "Calibração ";
+
         private int proximoID;
         private string recebido = "";
 
@@ -27,6 +30,8 @@ namespace depurador
             this.cboPorts_MouseEnter(this, EventArgs.Empty);
             this.cboBaudRate.Items.AddRange(new object[] { "9600", "19200", "38400", "57600", "115200" });
             this.cboBaudRate.Text = this.serialPort1.BaudRate.ToString();
+            this.CB_Controlador.Items.Add(this.Text.Substring(Titulo.Length));
+            this.CB_Controlador.SelectedIndex = 0;
         }
 
         private void cboPorts_MouseEnter(object sender, EventArgs e)
@@ -430,30 +435,51 @@ namespace depurador
 
         private void CB_Controlador_TextChanged(object sender, EventArgs e)
         {
+            this.Text = Titulo + this.CB_Controlador.Text;
         }
 
         private void rtbOutgoing_KeyPress(object sender, KeyPressEventArgs e)
         {
+            if (e.KeyChar == (char)Keys.Enter)
+            {
+                e.Handled = true;
+                this.button1_Click(sender, e);
+            }
         }
 
         private void button1_Click(object sender, EventArgs e)
         {
+            this.Envia(this.rtbOutgoing.Text);
+            this.rtbOutgoing.Clear();
         }
 
         private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            DataGridViewRow linha = this.dataGridView1.Rows[e.RowIndex];
+            int operador = e.ColumnIndex - e.ColumnIndex % 3;
+            this.label1.Text = Convert.ToString(linha.Cells[operador].Value);
+            this.textBox1.Text = Convert.ToString(linha.Cells[operador + 2].Value);
+            this.panel1.Visible = true;
         }
 
         private void button5_Click(object sender, EventArgs e)
         {
+            this.Envia(this.label1.Text + "=" + this.textBox1.Text);
+            this.panel1.Visible = false;
         }
 
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
+            using (SaveFileDialog dialogo = new SaveFileDialog())
+                if (dialogo.ShowDialog() == DialogResult.OK)
+                    this.dataSet1.WriteXml(dialogo.FileName);
         }
 
         private void toolStripButton3_Click(object sender, EventArgs e)
         {
+            using (OpenFileDialog dialogo = new OpenFileDialog())
+                if (dialogo.ShowDialog() == DialogResult.OK)
+                    this.dataSet1.ReadXml(dialogo.FileName);
         }
     }
 }

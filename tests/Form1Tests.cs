@@ -259,5 +259,15 @@ namespace depurador.Tests
                 Espera(() => Campo<TextBox>("Valt_13").Text == "2");
             }
         }
+
+        [Fact]
+        public void ControladorDaCaixaVaiParaOTitulo()
+        {
+            var controlador = Campo<ToolStripComboBox>("CB_Controlador");
+            Assert.Equal(controlador.Items[0], controlador.Text);
+            Assert.Equal("Calibração " + controlador.Items[0], janela.Text);
+            controlador.Text = "Outro";
+            Assert.Equal("Calibração Outro", janela.Text);
+        }
     }
 }
