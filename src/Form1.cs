@@ -82,6 +82,7 @@ namespace depurador
 
         private void timer1_Tick(object sender, EventArgs e)
         {
+            // o ReadExisting do Mono espera por dados quando não há nenhum
             if (this.serialPort1.BytesToRead > 0)
                 this.recebido += this.serialPort1.ReadExisting();
             int fim;
