@@ -92,8 +92,9 @@ namespace depurador
                 this.recebido = this.recebido.Substring(fim + 1);
                 this.rtbIncoming.Text = linha;
                 int igual = linha.IndexOf('=');
-                if (igual > 0 && Array.IndexOf(IDs, linha.Substring(0, igual)) >= 0)
-                    this.Controls.Find("Lalt_" + linha.Substring(0, igual), true)[0].Text = linha.Substring(igual + 1);
+                string id = igual > 0 ? linha.Substring(0, igual) : "";
+                if (Array.IndexOf(IDs, id) >= 0)
+                    this.Controls.Find("Lalt_" + id, true)[0].Text = linha.Substring(igual + 1);
             }
             this.serialPort1.Write("?" + IDs[this.proximoID] + "\r");
             this.proximoID = (this.proximoID + 1) % IDs.Length;
