@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.IO.Ports;
 using System.Windows.Forms;
 
@@ -82,9 +83,19 @@ namespace depurador
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            // o ReadExisting do Mono espera por dados quando não há nenhum
-            if (this.serialPort1.BytesToRead > 0)
-                this.recebido += this.serialPort1.ReadExisting();
+            try
+            {
+                // o ReadExisting do Mono espera por dados quando não há nenhum
+                if (this.serialPort1.BytesToRead > 0)
+                    this.recebido += this.serialPort1.ReadExisting();
+            }
+            catch (IOException ex)
+            {
+                // a placa sumiu (cabo USB solto, placa desligada): desconecta e avisa
+                this.toolStripButton2_Click(sender, e);
+                MessageBox.Show(ex.Message, "Porta serial", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             int fim;
             while ((fim = this.recebido.IndexOf('\n')) >= 0)
             {

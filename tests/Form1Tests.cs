@@ -144,6 +144,17 @@ namespace depurador.Tests
         }
 
         [Fact]
+        public void PlacaQueSomeDesconectaEAvisa()
+        {
+            var placa = new Placa();
+            Conecta(placa);
+            placa.Dispose();
+            Assert.NotNull(FechaMensagem(() => Espera(() => !Campo<SerialPort>("serialPort1").IsOpen)));
+            Assert.False(Campo<System.Windows.Forms.Timer>("timer1").Enabled);
+            Assert.False(Campo<ToolStripButton>("toolStripButton2").Checked);
+        }
+
+        [Fact]
         public void PortaInexistenteERecusada()
         {
             Campo<ToolStripComboBox>("cboPorts").Text = "/tmp/ttyNaoExiste";
