@@ -119,8 +119,17 @@ namespace depurador
                 MessageBox.Show("A porta serial está fechada.", "Porta serial", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            foreach (string linha in linhas)
-                this.serialPort1.Write(linha + "\r");
+            try
+            {
+                foreach (string linha in linhas)
+                    this.serialPort1.Write(linha + "\r");
+            }
+            catch (Exception ex) when (ex is IOException || ex is TimeoutException)
+            {
+                // a placa sumiu: desconecta e avisa
+                this.toolStripButton2_Click(this, EventArgs.Empty);
+                MessageBox.Show(ex.Message, "Porta serial", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         // Envia "ID=valor" com o texto de Valt_ID de cada ID, cada um numa linha.

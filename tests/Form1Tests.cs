@@ -146,12 +146,23 @@ namespace depurador.Tests
         [Fact]
         public void PlacaQueSomeDesconectaEAvisa()
         {
-            var placa = new Placa();
-            Conecta(placa);
-            placa.Dispose();
-            Assert.NotNull(FechaMensagem(() => Espera(() => !Campo<SerialPort>("serialPort1").IsOpen)));
-            Assert.False(Campo<System.Windows.Forms.Timer>("timer1").Enabled);
-            Assert.False(Campo<ToolStripButton>("toolStripButton2").Checked);
+            // pelo Alterar (com um T_Scan longo, antes do rodízio) e pelo rodízio
+            foreach (var peloAlterar in new[] { true, false })
+            {
+                Campo<ToolStripTextBox>("toolStripTextBox1").Text = peloAlterar ? "100000" : "10";
+                Chama("toolStripTextBox1_Enter", EventArgs.Empty);
+                var placa = new Placa();
+                Conecta(placa);
+                placa.Dispose();
+                Assert.NotNull(FechaMensagem(() =>
+                {
+                    if (peloAlterar)
+                        Campo<Button>("Balt_1").PerformClick();
+                    Espera(() => !Campo<SerialPort>("serialPort1").IsOpen);
+                }));
+                Assert.False(Campo<System.Windows.Forms.Timer>("timer1").Enabled);
+                Assert.False(Campo<ToolStripButton>("toolStripButton2").Checked);
+            }
         }
 
         [Fact]
