@@ -107,7 +107,7 @@ namespace depurador
                 if (Array.IndexOf(IDs, id) >= 0)
                     this.Controls.Find("Lalt_" + id, true)[0].Text = linha.Substring(igual + 1);
             }
-            this.serialPort1.Write("?" + IDs[this.proximoID] + "\r");
+            this.Envia("?" + IDs[this.proximoID]);
             this.proximoID = (this.proximoID + 1) % IDs.Length;
         }
 
