@@ -90,14 +90,14 @@ namespace depurador.Tests
         // Faz a ação e fecha a MessageBox que ela abre; devolve o título dela (null sem MessageBox).
         string FechaMensagem(Action acao)
         {
-            string mensagem = null;
+            string titulo = null;
             var fecha = new System.Windows.Forms.Timer { Interval = 200 };
             fecha.Tick += (s, e) =>
             {
                 foreach (Form aberta in Application.OpenForms)
                     if (aberta != janela)
                     {
-                        mensagem = aberta.Text;
+                        titulo = aberta.Text;
                         aberta.Close();
                         fecha.Stop();
                         return;
@@ -106,7 +106,7 @@ namespace depurador.Tests
             fecha.Start();
             acao();
             fecha.Dispose();
-            return mensagem;
+            return titulo;
         }
 
         void Conecta(Placa placa)
